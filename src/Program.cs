@@ -1,0 +1,42 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace DormeMex
+{
+	static class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+			// Exceptions from the UI thread and from other threads both end in the same error box.
+			Application.ThreadException += Application_ThreadException;
+			AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new MainForm());
+			Environment.Exit(-1);
+		}
+
+		private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
+		{
+			ShowExceptionDetails(e.Exception);
+		}
+
+		private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+		{
+			ShowExceptionDetails(e.ExceptionObject as Exception);
+			Thread.CurrentThread.Suspend();
+		}
+
+		static void ShowExceptionDetails(System.Exception Ex)
+		{
+			// The caption shows the method that threw.
+			MessageBox.Show(
+				Ex.Message,
+				Ex.TargetSite.ToString(),
+				MessageBoxButtons.OK,
+				MessageBoxIcon.Error);
+		}
+	}
+}
