@@ -9,9 +9,9 @@ namespace DormeMex
     {
         public Bitmap WhiteBalance(Bitmap sourceImage, int temperature)
         {
-            // Integer division keeps only the hundreds, so this equals temperature / 100, e.g.
-            // 6540 gives row 65; a temperature outside the table's rows throws.
-            int index = ((temperature / 100) * 100) / 100;
+            // The table's rows start at 1000 K in steps of 100, so 6540 gives row 55 (6500 K); a
+            // temperature outside the table's rows throws.
+            int index = (temperature - 1000) / 100;
             Bitmap bitmap = new Bitmap(sourceImage);
             var b = Constants.ColorsValues[index, 0];
             // Each gain is 255 over a table entry, so an entry of 204 gives 1.25 and brightens

@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using AForge;
+using AForge.Imaging.Filters;
 
 namespace DormeMex
 {
@@ -24,6 +28,11 @@ namespace DormeMex
 		/// The picture shown, which every edit works on.
 		/// </summary>
 		internal Bitmap Picture { get; private set; }
+
+		/// <summary>
+		/// The picture chosen on the watermark page.
+		/// </summary>
+		private Bitmap watermark;
 
 		public MainForm()
 		{
@@ -96,6 +105,8 @@ namespace DormeMex
 			Properties.Settings.Default.Save();
 
 			Text = string.Format("{0} - DormeMex", Project.ProjectName);
+			UndoRedoManager.Instance.ClearUndo();
+			UndoRedoManager.Instance.ClearRedo();
 			ShowPictureList();
 			newProjectForm.PerformClosing();
 		}
@@ -172,6 +183,170 @@ namespace DormeMex
 		private void saveProjectToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			SaveProject();
+		}
+
+		/// <summary>
+		/// Keeps the shown picture for undo, then applies the ImageOperations method to it. The
+		/// arguments are the method's arguments after the picture.
+		/// </summary>
+		internal void ApplyOperation(string operationName, params object[] arguments)
+		{
+			if (Picture == null)
+			{
+				return;
+			}
+			var operation = new OperationContainer
+			{
+				Image = new Bitmap(Picture),
+				OperationName = operationName,
+				OperationArguments = arguments.ToList()
+			};
+			UndoRedoManager.Instance.PushUndo(operation);
+			UndoRedoManager.Instance.ClearRedo();
+			Bitmap picture = Picture;
+			OperationManager.Instance.ApplyOperationToImage(ref picture, operation);
+			ShowPicture(picture);
+		}
+
+		/// <summary>
+		/// Brings back the picture before the last edit and keeps that edit for Redo.
+		/// </summary>
+		internal void Undo()
+		{
+			if (UndoRedoManager.Instance.IsUndoEmpty)
+			{
+				return;
+			}
+			OperationContainer operation = UndoRedoManager.Instance.PopUndo();
+			Bitmap before = new Bitmap(operation.Image);
+			UndoRedoManager.Instance.PushRedo(operation);
+			ShowPicture(before);
+		}
+
+		/// <summary>
+		/// Does the last undone edit again.
+		/// </summary>
+		internal void Redo()
+		{
+			if (UndoRedoManager.Instance.IsRedoEmpty)
+			{
+				return;
+			}
+			OperationContainer operation = UndoRedoManager.Instance.PopRedo();
+			UndoRedoManager.Instance.PushUndo(operation);
+			Bitmap picture = Picture;
+			OperationManager.Instance.ApplyOperationToImage(ref picture, operation);
+			ShowPicture(picture);
+		}
+
+		/// <summary>
+		/// Replays the edits on every picture of the project and writes each back to its file, in
+		/// its own format.
+		/// </summary>
+		internal void ApplyToAllPictures()
+		{
+			List<OperationContainer> sequence = UndoRedoManager.Instance.GetOperationSequence();
+			List<string> paths = Project.GetImageItemsPath();
+			new ProgressDialog((arguments, worker) =>
+			{
+				foreach (string path in paths)
+				{
+					Bitmap image = Helpers.GetImageFromPath(path);
+					ImageFormat format = image.RawFormat;
+					foreach (OperationContainer operation in sequence)
+					{
+						OperationManager.Instance.ApplyOperationToImage(ref image, operation);
+					}
+					using (var stream = new FileStream(path, FileMode.Create))
+					{
+						image.Save(stream, format);
+					}
+					image.Dispose();
+					worker.ReportProgress(0);
+				}
+			}, null, paths.Count, () =>
+			{
+				UndoRedoManager.Instance.ClearUndo();
+				UndoRedoManager.Instance.ClearRedo();
+				imagesListBox_SelectedIndexChanged(this, EventArgs.Empty);
+			}).ShowDialog(this);
+		}
+
+		private void undoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Undo();
+		}
+
+		private void redoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Redo();
+		}
+
+		private void applyToAllToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			ApplyToAllPictures();
+		}
+
+		private void rotateLeftButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("RotateCCWImage");
+		}
+
+		private void rotateRightButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("RotateCWImage");
+		}
+
+		private void sharpenButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("Sharpen");
+		}
+
+		private void brightnessButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("BrightnessImage", (int)brightnessNumericUpDown.Value);
+		}
+
+		private void contrastButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("ContrastImage", (int)contrastNumericUpDown.Value);
+		}
+
+		private void whiteBalanceButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("WhiteBalance", (int)whiteBalanceNumericUpDown.Value);
+		}
+
+		private void levelsButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("LevelsImage", new LevelsLinear { InRGB = new IntRange((int)levelsLowNumericUpDown.Value, (int)levelsHighNumericUpDown.Value) });
+		}
+
+		private void resizeButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("ResizeImage", new Size((int)resizeWidthNumericUpDown.Value, (int)resizeHeightNumericUpDown.Value));
+		}
+
+		private void cropButton_Click(object sender, EventArgs e)
+		{
+			ApplyOperation("CropImage", new Rectangle((int)cropXNumericUpDown.Value, (int)cropYNumericUpDown.Value, (int)cropWidthNumericUpDown.Value, (int)cropHeightNumericUpDown.Value));
+		}
+
+		private void watermarkFileButton_Click(object sender, EventArgs e)
+		{
+			if (watermarkDialog.ShowDialog(this) == DialogResult.OK)
+			{
+				watermark = Helpers.GetImageFromPath(watermarkDialog.FileName);
+				watermarkFileLabel.Text = Path.GetFileName(watermarkDialog.FileName);
+			}
+		}
+
+		private void watermarkButton_Click(object sender, EventArgs e)
+		{
+			if (watermark != null)
+			{
+				ApplyOperation("Watermark", new Rectangle((int)watermarkXNumericUpDown.Value, (int)watermarkYNumericUpDown.Value, (int)watermarkWidthNumericUpDown.Value, (int)watermarkHeightNumericUpDown.Value), watermark, (float)watermarkOpacityNumericUpDown.Value);
+			}
 		}
 	}
 }
