@@ -29,6 +29,7 @@ namespace DormeMex
 			this.editTabPage = new System.Windows.Forms.TabPage();
 			this.cropTabPage = new System.Windows.Forms.TabPage();
 			this.watermarkTabPage = new System.Windows.Forms.TabPage();
+			this.scriptTabPage = new System.Windows.Forms.TabPage();
 			this.imagesListBox = new System.Windows.Forms.ListBox();
 			this.addPicturesDialog = new System.Windows.Forms.OpenFileDialog();
 			this.rotateLeftButton = new System.Windows.Forms.Button();
@@ -70,11 +71,16 @@ namespace DormeMex
 			this.watermarkOpacityNumericUpDown = new System.Windows.Forms.NumericUpDown();
 			this.watermarkButton = new System.Windows.Forms.Button();
 			this.watermarkDialog = new System.Windows.Forms.OpenFileDialog();
+			this.scriptPropertyGrid = new System.Windows.Forms.PropertyGrid();
+			this.presetNameTextBox = new System.Windows.Forms.TextBox();
+			this.savePresetButton = new System.Windows.Forms.Button();
+			this.presetsListBox = new System.Windows.Forms.ListBox();
 			this.menuStrip1.SuspendLayout();
 			this.tabControl1.SuspendLayout();
 			this.editTabPage.SuspendLayout();
 			this.cropTabPage.SuspendLayout();
 			this.watermarkTabPage.SuspendLayout();
+			this.scriptTabPage.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.brightnessNumericUpDown)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.contrastNumericUpDown)).BeginInit();
@@ -172,6 +178,7 @@ namespace DormeMex
 			this.tabControl1.Controls.Add(this.editTabPage);
 			this.tabControl1.Controls.Add(this.cropTabPage);
 			this.tabControl1.Controls.Add(this.watermarkTabPage);
+			this.tabControl1.Controls.Add(this.scriptTabPage);
 			this.tabControl1.Name = "tabControl1";
 			// 
 			// editTabPage
@@ -232,6 +239,17 @@ namespace DormeMex
 			this.watermarkTabPage.Controls.Add(this.watermarkOpacityNumericUpDown);
 			this.watermarkTabPage.Controls.Add(this.watermarkButton);
 			this.watermarkTabPage.Name = "watermarkTabPage";
+			// 
+			// scriptTabPage
+			// 
+			this.scriptTabPage.Padding = new System.Windows.Forms.Padding(3);
+			this.scriptTabPage.Size = new System.Drawing.Size(332, 630);
+			this.scriptTabPage.Text = "Script";
+			this.scriptTabPage.Controls.Add(this.scriptPropertyGrid);
+			this.scriptTabPage.Controls.Add(this.presetNameTextBox);
+			this.scriptTabPage.Controls.Add(this.savePresetButton);
+			this.scriptTabPage.Controls.Add(this.presetsListBox);
+			this.scriptTabPage.Name = "scriptTabPage";
 			// 
 			// imagesListBox
 			// 
@@ -560,6 +578,36 @@ namespace DormeMex
 			// 
 			this.watermarkDialog.Filter = "Pictures|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
 			// 
+			// scriptPropertyGrid
+			// 
+			this.scriptPropertyGrid.Location = new System.Drawing.Point(3, 3);
+			this.scriptPropertyGrid.Size = new System.Drawing.Size(326, 300);
+			this.scriptPropertyGrid.ToolbarVisible = false;
+			this.scriptPropertyGrid.Name = "scriptPropertyGrid";
+			// 
+			// presetNameTextBox
+			// 
+			this.presetNameTextBox.Location = new System.Drawing.Point(10, 312);
+			this.presetNameTextBox.Size = new System.Drawing.Size(205, 20);
+			this.presetNameTextBox.Name = "presetNameTextBox";
+			// 
+			// savePresetButton
+			// 
+			this.savePresetButton.Location = new System.Drawing.Point(220, 310);
+			this.savePresetButton.Size = new System.Drawing.Size(100, 23);
+			this.savePresetButton.Text = "Save preset";
+			this.savePresetButton.UseVisualStyleBackColor = true;
+			this.savePresetButton.Name = "savePresetButton";
+			this.savePresetButton.Click += new System.EventHandler(this.savePresetButton_Click);
+			// 
+			// presetsListBox
+			// 
+			this.presetsListBox.IntegralHeight = false;
+			this.presetsListBox.Location = new System.Drawing.Point(10, 340);
+			this.presetsListBox.Size = new System.Drawing.Size(310, 60);
+			this.presetsListBox.Name = "presetsListBox";
+			this.presetsListBox.SelectedIndexChanged += new System.EventHandler(this.presetsListBox_SelectedIndexChanged);
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -573,6 +621,8 @@ namespace DormeMex
 			this.Name = "MainForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "DormeMex";
+			this.scriptTabPage.ResumeLayout(false);
+			this.scriptTabPage.PerformLayout();
 			this.watermarkTabPage.ResumeLayout(false);
 			this.watermarkTabPage.PerformLayout();
 			this.cropTabPage.ResumeLayout(false);
@@ -617,6 +667,7 @@ namespace DormeMex
 		private System.Windows.Forms.TabPage editTabPage;
 		private System.Windows.Forms.TabPage cropTabPage;
 		private System.Windows.Forms.TabPage watermarkTabPage;
+		private System.Windows.Forms.TabPage scriptTabPage;
 		private System.Windows.Forms.ListBox imagesListBox;
 		private System.Windows.Forms.OpenFileDialog addPicturesDialog;
 		private System.Windows.Forms.Button rotateLeftButton;
@@ -658,5 +709,9 @@ namespace DormeMex
 		private System.Windows.Forms.NumericUpDown watermarkOpacityNumericUpDown;
 		private System.Windows.Forms.Button watermarkButton;
 		private System.Windows.Forms.OpenFileDialog watermarkDialog;
+		private System.Windows.Forms.PropertyGrid scriptPropertyGrid;
+		private System.Windows.Forms.TextBox presetNameTextBox;
+		private System.Windows.Forms.Button savePresetButton;
+		private System.Windows.Forms.ListBox presetsListBox;
 	}
 }

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using AForge;
 using AForge.Imaging.Filters;
+using DormeMex.Models;
 
 namespace DormeMex
 {
@@ -34,10 +35,29 @@ namespace DormeMex
 		/// </summary>
 		private Bitmap watermark;
 
+		/// <summary>
+		/// The presets stored in the presets file.
+		/// </summary>
+		private List<Preset> presets = new List<Preset>();
+
+		/// <summary>
+		/// The default projects folder, which holds the presets file.
+		/// </summary>
+		private static readonly string presetsFolder = string.Format("{0}\\{1}", Environment.GetFolderPath(Environment.SpecialFolder.Personal), Constants.DefaultProjectFolderName);
+		private static readonly string presetsPath = string.Format("{0}\\{1}", presetsFolder, Constants.CustomPresetsFileName);
+
 		public MainForm()
 		{
 			InitializeComponent();
 			newProjectForm = new NewProjectForm(this);
+			if (File.Exists(presetsPath))
+			{
+				using (var stream = new FileStream(presetsPath, FileMode.Open, FileAccess.Read))
+				{
+					presets = (List<Preset>)new XmlSerializer(typeof(List<Preset>)).Deserialize(stream);
+				}
+			}
+			presetsListBox.Items.AddRange(presets.Select(p => p.Name).ToArray());
 		}
 
 		/// <summary>
@@ -107,6 +127,7 @@ namespace DormeMex
 			Text = string.Format("{0} - DormeMex", Project.ProjectName);
 			UndoRedoManager.Instance.ClearUndo();
 			UndoRedoManager.Instance.ClearRedo();
+			scriptPropertyGrid.SelectedObject = Project.ScriptDetails;
 			ShowPictureList();
 			newProjectForm.PerformClosing();
 		}
@@ -346,6 +367,57 @@ namespace DormeMex
 			if (watermark != null)
 			{
 				ApplyOperation("Watermark", new Rectangle((int)watermarkXNumericUpDown.Value, (int)watermarkYNumericUpDown.Value, (int)watermarkWidthNumericUpDown.Value, (int)watermarkHeightNumericUpDown.Value), watermark, (float)watermarkOpacityNumericUpDown.Value);
+			}
+		}
+
+		/// <summary>
+		/// Stores a copy of the project's script options as the named preset, replacing a preset
+		/// of the same name, and writes the presets file.
+		/// </summary>
+		internal void SavePreset(string name)
+		{
+			presets.RemoveAll(p => p.Name == name);
+			presets.Add(new Preset { Name = name, ScriptOptions = Copy(Project.ScriptDetails) });
+			Directory.CreateDirectory(presetsFolder);
+			using (var stream = new FileStream(presetsPath, FileMode.Create))
+			{
+				new XmlSerializer(typeof(List<Preset>)).Serialize(stream, presets);
+			}
+			presetsListBox.Items.Clear();
+			presetsListBox.Items.AddRange(presets.Select(p => p.Name).ToArray());
+		}
+
+		/// <summary>
+		/// A copy of the options, written and read back with XmlSerializer.
+		/// </summary>
+		private static ScriptOptions Copy(ScriptOptions options)
+		{
+			var serializer = new XmlSerializer(typeof(ScriptOptions));
+			using (var stream = new MemoryStream())
+			{
+				serializer.Serialize(stream, options);
+				stream.Position = 0;
+				return (ScriptOptions)serializer.Deserialize(stream);
+			}
+		}
+
+		private void savePresetButton_Click(object sender, EventArgs e)
+		{
+			if (!string.IsNullOrEmpty(presetNameTextBox.Text))
+			{
+				SavePreset(presetNameTextBox.Text);
+			}
+		}
+
+		/// <summary>
+		/// The chosen preset's options become the project's.
+		/// </summary>
+		private void presetsListBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (presetsListBox.SelectedIndex >= 0)
+			{
+				Project.ScriptDetails = Copy(presets[presetsListBox.SelectedIndex].ScriptOptions);
+				scriptPropertyGrid.SelectedObject = Project.ScriptDetails;
 			}
 		}
 	}
