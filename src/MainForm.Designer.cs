@@ -75,6 +75,13 @@ namespace DormeMex
 			this.presetNameTextBox = new System.Windows.Forms.TextBox();
 			this.savePresetButton = new System.Windows.Forms.Button();
 			this.presetsListBox = new System.Windows.Forms.ListBox();
+			this.clientIdLabel = new System.Windows.Forms.Label();
+			this.clientIdTextBox = new System.Windows.Forms.TextBox();
+			this.clientSecretLabel = new System.Windows.Forms.Label();
+			this.clientSecretTextBox = new System.Windows.Forms.TextBox();
+			this.connectButton = new System.Windows.Forms.Button();
+			this.uploadButton = new System.Windows.Forms.Button();
+			this.sirvAccountLabel = new System.Windows.Forms.Label();
 			this.menuStrip1.SuspendLayout();
 			this.tabControl1.SuspendLayout();
 			this.editTabPage.SuspendLayout();
@@ -249,6 +256,13 @@ namespace DormeMex
 			this.scriptTabPage.Controls.Add(this.presetNameTextBox);
 			this.scriptTabPage.Controls.Add(this.savePresetButton);
 			this.scriptTabPage.Controls.Add(this.presetsListBox);
+			this.scriptTabPage.Controls.Add(this.clientIdLabel);
+			this.scriptTabPage.Controls.Add(this.clientIdTextBox);
+			this.scriptTabPage.Controls.Add(this.clientSecretLabel);
+			this.scriptTabPage.Controls.Add(this.clientSecretTextBox);
+			this.scriptTabPage.Controls.Add(this.connectButton);
+			this.scriptTabPage.Controls.Add(this.uploadButton);
+			this.scriptTabPage.Controls.Add(this.sirvAccountLabel);
 			this.scriptTabPage.Name = "scriptTabPage";
 			// 
 			// imagesListBox
@@ -608,6 +622,59 @@ namespace DormeMex
 			this.presetsListBox.Name = "presetsListBox";
 			this.presetsListBox.SelectedIndexChanged += new System.EventHandler(this.presetsListBox_SelectedIndexChanged);
 			// 
+			// clientIdLabel
+			// 
+			this.clientIdLabel.AutoSize = true;
+			this.clientIdLabel.Location = new System.Drawing.Point(10, 418);
+			this.clientIdLabel.Text = "Client ID:";
+			this.clientIdLabel.Name = "clientIdLabel";
+			// 
+			// clientIdTextBox
+			// 
+			this.clientIdTextBox.Location = new System.Drawing.Point(115, 415);
+			this.clientIdTextBox.Size = new System.Drawing.Size(205, 20);
+			this.clientIdTextBox.Name = "clientIdTextBox";
+			// 
+			// clientSecretLabel
+			// 
+			this.clientSecretLabel.AutoSize = true;
+			this.clientSecretLabel.Location = new System.Drawing.Point(10, 444);
+			this.clientSecretLabel.Text = "Client secret:";
+			this.clientSecretLabel.Name = "clientSecretLabel";
+			// 
+			// clientSecretTextBox
+			// 
+			this.clientSecretTextBox.Location = new System.Drawing.Point(115, 441);
+			this.clientSecretTextBox.Size = new System.Drawing.Size(205, 20);
+			this.clientSecretTextBox.UseSystemPasswordChar = true;
+			this.clientSecretTextBox.Name = "clientSecretTextBox";
+			// 
+			// connectButton
+			// 
+			this.connectButton.Location = new System.Drawing.Point(115, 467);
+			this.connectButton.Size = new System.Drawing.Size(100, 23);
+			this.connectButton.Text = "Connect";
+			this.connectButton.UseVisualStyleBackColor = true;
+			this.connectButton.Name = "connectButton";
+			this.connectButton.Click += new System.EventHandler(this.connectButton_Click);
+			// 
+			// uploadButton
+			// 
+			this.uploadButton.Enabled = false;
+			this.uploadButton.Location = new System.Drawing.Point(220, 467);
+			this.uploadButton.Size = new System.Drawing.Size(100, 23);
+			this.uploadButton.Text = "Upload";
+			this.uploadButton.UseVisualStyleBackColor = true;
+			this.uploadButton.Name = "uploadButton";
+			this.uploadButton.Click += new System.EventHandler(this.uploadButton_Click);
+			// 
+			// sirvAccountLabel
+			// 
+			this.sirvAccountLabel.Location = new System.Drawing.Point(10, 500);
+			this.sirvAccountLabel.Size = new System.Drawing.Size(310, 80);
+			this.sirvAccountLabel.Text = "Not connected";
+			this.sirvAccountLabel.Name = "sirvAccountLabel";
+			// 
 			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -713,5 +780,12 @@ namespace DormeMex
 		private System.Windows.Forms.TextBox presetNameTextBox;
 		private System.Windows.Forms.Button savePresetButton;
 		private System.Windows.Forms.ListBox presetsListBox;
+		private System.Windows.Forms.Label clientIdLabel;
+		private System.Windows.Forms.TextBox clientIdTextBox;
+		private System.Windows.Forms.Label clientSecretLabel;
+		private System.Windows.Forms.TextBox clientSecretTextBox;
+		private System.Windows.Forms.Button connectButton;
+		private System.Windows.Forms.Button uploadButton;
+		private System.Windows.Forms.Label sirvAccountLabel;
 	}
 }

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using AForge;
 using AForge.Imaging.Filters;
 using DormeMex.Models;
+using DormeMex.Sirv;
 
 namespace DormeMex
 {
@@ -39,6 +40,13 @@ namespace DormeMex
 		/// The presets stored in the presets file.
 		/// </summary>
 		private List<Preset> presets = new List<Preset>();
+
+		/// <summary>
+		/// The connected Sirv user (name, e-mail and S3 secret) and the account's alias, which names
+		/// its bucket.
+		/// </summary>
+		private Tuple<string, string, string> sirvUser;
+		private string sirvAlias;
 
 		/// <summary>
 		/// The default projects folder, which holds the presets file.
@@ -74,7 +82,7 @@ namespace DormeMex
 		/// </summary>
 		public void CreateProject(string name, string location)
 		{
-			string projectFolder = string.Format("{0}\\{1}", location, name);
+			string projectFolder = Path.GetFullPath(string.Format("{0}\\{1}", location, name));
 			Directory.CreateDirectory(string.Format("{0}\\{1}", projectFolder, Constants.ImagesFolderName));
 			Project = new ProjectStateObject
 			{
@@ -419,6 +427,74 @@ namespace DormeMex
 				Project.ScriptDetails = Copy(presets[presetsListBox.SelectedIndex].ScriptOptions);
 				scriptPropertyGrid.SelectedObject = Project.ScriptDetails;
 			}
+		}
+
+		/// <summary>
+		/// Reads the Sirv account of the client credentials and shows it.
+		/// </summary>
+		internal void ConnectToSirv(string clientId, string clientSecret)
+		{
+			using (var connector = new SirvConnector(clientId, clientSecret))
+			{
+				sirvUser = connector.GetAccountData();
+				uploadButton.Enabled = sirvUser != null;
+				if (sirvUser == null)
+				{
+					sirvAccountLabel.Text = "Not connected";
+					MessageBox.Show("The Sirv account could not be reached. Check the client ID and secret.");
+					return;
+				}
+				Tuple<string, string> plan = connector.GetBillingPlan();
+				sirvAlias = connector.GetAccountAlias();
+				sirvAccountLabel.Text = string.Format("{0}\n{1}\nPlan: {2}, {3}\nAlias: {4}", sirvUser.Item1, sirvUser.Item2, plan.Item1, plan.Item2, sirvAlias);
+			}
+		}
+
+		/// <summary>
+		/// Uploads the project's pictures to Spins/&lt;project name&gt;/ in the account's bucket,
+		/// replacing an earlier upload when the user agrees.
+		/// </summary>
+		internal void UploadToSirv()
+		{
+			string folder = string.Format("{0}/{1}", Constants.SirvSpinsRootFolderName, Project.ProjectName);
+			using (var connector = new SirvS3Connector(sirvUser.Item2, sirvUser.Item3, Properties.Settings.Default.SirvS3Url))
+			{
+				if (connector.CheckFolderExists(sirvAlias, folder))
+				{
+					if (MessageBox.Show(string.Format("{0} is already uploaded. Replace it?", folder), "Upload", MessageBoxButtons.YesNo) != DialogResult.Yes)
+					{
+						return;
+					}
+					connector.DeleteObject(sirvAlias, folder);
+				}
+				List<string> paths = Project.GetImageItemsPath();
+				List<string> keys = Project.ImageItemsPath.Select(p => string.Format("{0}/{1}", folder, Path.GetFileName(p))).ToList();
+				new ProgressDialog((arguments, worker) =>
+				{
+					for (int i = 0; i < paths.Count; i++)
+					{
+						using (Bitmap picture = Helpers.GetImageFromPath(paths[i]))
+						{
+							connector.PutObject(picture, sirvAlias, keys[i]);
+						}
+						worker.ReportProgress(0);
+					}
+				}, null, paths.Count, () =>
+				{
+					int uploaded = keys.Count(key => connector.CheckFileExists(sirvAlias, key));
+					MessageBox.Show(string.Format("{0} of {1} pictures uploaded to {2}.", uploaded, keys.Count, folder));
+				}).ShowDialog(this);
+			}
+		}
+
+		private void connectButton_Click(object sender, EventArgs e)
+		{
+			ConnectToSirv(clientIdTextBox.Text, clientSecretTextBox.Text);
+		}
+
+		private void uploadButton_Click(object sender, EventArgs e)
+		{
+			UploadToSirv();
 		}
 	}
 }

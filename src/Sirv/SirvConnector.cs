@@ -63,7 +63,7 @@ namespace DormeMex.Sirv
 
             // Blocks the calling thread until the response arrives, so a call from the UI thread
             // freezes the form for that long.
-            var response = httpClient.PostAsync("https://api.sirv.com/v2/token", content).Result;
+            var response = httpClient.PostAsync(Properties.Settings.Default.SirvApiUrl + "/token", content).Result;
 
             if (response.IsSuccessStatusCode)
             {
@@ -88,14 +88,14 @@ namespace DormeMex.Sirv
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            HttpResponseMessage response = httpClient.GetAsync("https://api.sirv.com/v2/account/users").Result;
+            HttpResponseMessage response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/account/users").Result;
             if (response.IsSuccessStatusCode)
             {
                 // Only the first user in the returned array is read. An empty array makes this
                 // indexing throw.
                 var userId = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result)[0].userId;
 
-                response = httpClient.GetAsync("https://api.sirv.com/v2/user?userId=" + userId).Result;
+                response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/user?userId=" + userId).Result;
 
                 var user = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
 
@@ -115,7 +115,7 @@ namespace DormeMex.Sirv
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            HttpResponseMessage response = httpClient.GetAsync("https://api.sirv.com/v2/billing/plan").Result;
+            HttpResponseMessage response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/billing/plan").Result;
             if (response.IsSuccessStatusCode)
             {
                 var plan = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
@@ -139,7 +139,7 @@ namespace DormeMex.Sirv
             httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            HttpResponseMessage response = httpClient.GetAsync("https://api.sirv.com/v2/account").Result;
+            HttpResponseMessage response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/account").Result;
             if (response.IsSuccessStatusCode)
             {
                 var response2 = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);

@@ -19,7 +19,7 @@ namespace DormeMex.Tests
 
 			Assert.True(File.Exists(Path.Combine(location, "Spin1", "Spin1.vps")));
 			Assert.True(Directory.Exists(Path.Combine(location, "Spin1", "Images")));
-			Assert.Equal("Spin1|" + location + "\\Spin1", Properties.Settings.Default.LastOpenedProjects[0]);
+			Assert.Equal("Spin1|" + Path.Combine(location, "Spin1"), Properties.Settings.Default.LastOpenedProjects[0]);
 		}
 
 		[Fact]
@@ -31,7 +31,7 @@ namespace DormeMex.Tests
 			dialog.Controls.Find("ProjectNameTextBox", true)[0].Text = "";
 			dialog.Controls.Find("LocationTextBox", true)[0].Text = location;
 
-			var texts = TestSupport.AnsweringMessageBoxes("OK", ((Button)dialog.Controls.Find("CreateProjectButton", true)[0]).PerformClick);
+			var texts = TestSupport.AnsweringMessageBoxes(((Button)dialog.Controls.Find("CreateProjectButton", true)[0]).PerformClick, "OK");
 
 			Assert.Equal(new[] { "Project name and location cannot be empty." }, texts);
 			Assert.Empty(Directory.GetFileSystemEntries(location));

@@ -39,10 +39,10 @@ namespace DormeMex.Tests
 		}
 
 		/// <summary>
-		/// Runs the action and answers each message box that it shows with the named button;
-		/// returns the texts of those message boxes.
+		/// Runs the action and answers each message box that it shows with the first of the named
+		/// buttons that the box has; returns the texts of those message boxes.
 		/// </summary>
-		public static List<string> AnsweringMessageBoxes(string button, Action action)
+		public static List<string> AnsweringMessageBoxes(Action action, params string[] buttons)
 		{
 			var texts = new List<string>();
 			using (var timer = new Timer { Interval = 200 })
@@ -52,7 +52,7 @@ namespace DormeMex.Tests
 					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
 					{
 						texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-						box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+						box.Controls.OfType<Button>().First(b => buttons.Contains(b.Text.Replace("&", ""))).PerformClick();
 					}
 				};
 				timer.Start();
