@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DormeMex.Controls;
 using Xunit;
@@ -9,6 +10,32 @@ namespace DormeMex.Tests
 {
 	public class ProjectTests
 	{
+		[Fact]
+		public void ShowingTheMainWindowOpensTheStartDialog()
+		{
+			var form = new MainForm();
+			NewProjectForm startDialog = null;
+			using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				timer.Tick += (sender, e) =>
+				{
+					startDialog = Application.OpenForms.OfType<NewProjectForm>().FirstOrDefault();
+					startDialog?.PerformClosing();
+				};
+				timer.Start();
+				form.Show();
+				for (int i = 0; i < 50 && startDialog == null; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
+			}
+
+			Assert.Same(form, startDialog.Owner);
+			Assert.True(form.Visible);
+			form.Close();
+		}
+
 		[Fact]
 		public void CreateProjectMakesFolderAndFileAndListsItFirstAmongRecentProjects()
 		{
