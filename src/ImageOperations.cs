@@ -125,6 +125,7 @@ namespace DormeMex
                               watermark.Width, watermark.Height,
                               GraphicsUnit.Pixel,
                               attributes);
+                attributes.Dispose();
             }
             return bitmap;
         }

@@ -70,9 +70,10 @@ namespace DormeMex
 				image.Dispose();
 				image = null;
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				throw new Exception("An internal error occured. Maybe not enough space available on disc.");
+				deleteImageStoredInTempFolder();
+				throw new Exception("An internal error occured while storing the image in the temp folder: " + ex.Message, ex);
 			}
 		}
 

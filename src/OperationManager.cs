@@ -33,10 +33,19 @@ namespace DormeMex
 			// receives it as the first parameter, before the operation arguments.
 			Bitmap oldImage = new Bitmap(image);
 			inputMethodParam.Insert(0, oldImage);
-			image.Dispose();
-			InvokeMethod(ref image, operation.OperationName, inputMethodParam);
-			oldImage.Dispose();
-			oldImage = null;
+			// The caller's bitmap is disposed only once the method succeeds, so a failure leaves
+			// it as it was; the copy is disposed either way.
+			Bitmap callerImage = image;
+			try
+			{
+				InvokeMethod(ref image, operation.OperationName, inputMethodParam);
+				callerImage.Dispose();
+			}
+			finally
+			{
+				oldImage.Dispose();
+				oldImage = null;
+			}
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace DormeMex
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new MainForm());
-			Environment.Exit(-1);
+			Environment.Exit(0);
 		}
 
 		private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)

@@ -72,15 +72,15 @@ namespace DormeMex
         }
 
         /// <summary>
-        /// A failure is rethrown wrapped. On success the dialog closes before postWork runs.
+        /// The dialog closes first. A failure is then rethrown wrapped; on success postWork runs.
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.Close();
             if (e.Error != null)
             {
 				throw new Exception("Operation failed", e.Error);
             }
-            this.Close();
             if (this.postActualWork != null)
             {
                 this.postActualWork();

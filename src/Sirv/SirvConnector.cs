@@ -96,6 +96,10 @@ namespace DormeMex.Sirv
                 var userId = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result)[0].userId;
 
                 response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/user?userId=" + userId).Result;
+                if (!response.IsSuccessStatusCode)
+                {
+                    return null;
+                }
 
                 var user = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
 
@@ -104,7 +108,7 @@ namespace DormeMex.Sirv
                 return new Tuple<string, string, string>(result, user.email.ToString(), user.s3Secret.ToString());
             }
 
-            // Returns null when the users request does not succeed, so callers must check before
+            // Returns null when either request does not succeed, so callers must check before
             // using the tuple.
             return null;
         }

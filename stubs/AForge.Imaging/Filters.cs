@@ -194,7 +194,7 @@ namespace AForge.Imaging.Filters
     }
 
     /// <summary>
-    /// Cuts the rectangle out of the image; the part of it outside the image is left out.
+    /// Cuts the rectangle out of the image; the part of it outside the image stays transparent.
     /// </summary>
     public class Crop : IFilter
     {
@@ -208,7 +208,16 @@ namespace AForge.Imaging.Filters
         public Bitmap Apply(Bitmap image)
         {
             Rectangle part = Rectangle.Intersect(rectangle, new Rectangle(0, 0, image.Width, image.Height));
-            return image.Clone(part, PixelFormat.Format32bppArgb);
+            Bitmap result = new Bitmap(rectangle.Width, rectangle.Height, PixelFormat.Format32bppArgb);
+            if (!part.IsEmpty)
+            {
+                using (Bitmap piece = image.Clone(part, PixelFormat.Format32bppArgb))
+                using (Graphics graphics = Graphics.FromImage(result))
+                {
+                    graphics.DrawImage(piece, new Rectangle(part.X - rectangle.X, part.Y - rectangle.Y, part.Width, part.Height));
+                }
+            }
+            return result;
         }
     }
 

@@ -106,6 +106,31 @@ namespace DormeMex.Tests
 			Assert.True(UndoRedoManager.Instance.IsUndoEmpty);
 			Assert.Equal(new Size(30, 40), form.Picture.Size);
 		}
+
+		[Fact]
+		public void ApplyToAllPicturesClosesItsProgressDialogWhenAPictureFails()
+		{
+			var form = ProjectWithPictures("a.jpg", "b.jpg");
+			File.Delete(form.Project.GetImageItemsPath()[1]);
+			form.ApplyOperation("RotateCWImage");
+			bool leftOpen = false;
+
+			using (var timer = new Timer { Interval = 5000 })
+			{
+				timer.Tick += (sender, e) =>
+				{
+					foreach (Form dialog in Application.OpenForms.OfType<ProgressDialog>().ToList())
+					{
+						leftOpen = true;
+						dialog.Close();
+					}
+				};
+				timer.Start();
+				form.ApplyToAllPictures();
+			}
+
+			Assert.False(leftOpen);
+		}
 	}
 
 	public class ImageOperationsTests
