@@ -468,7 +468,7 @@ namespace DormeMex
 					connector.DeleteObject(sirvAlias, folder);
 				}
 				List<string> paths = Project.GetImageItemsPath();
-				List<string> keys = Project.ImageItemsPath.Select(p => string.Format("{0}/{1}", folder, Path.GetFileName(p))).ToList();
+				List<string> keys = paths.Select(p => string.Format("{0}/{1}", folder, Path.GetFileName(p))).ToList();
 				new ProgressDialog((arguments, worker) =>
 				{
 					for (int i = 0; i < paths.Count; i++)

@@ -237,28 +237,27 @@ namespace AForge.Imaging.Filters
 
         public Bitmap Apply(Bitmap image)
         {
-            Bitmap source = new Bitmap(image);
-            BitmapData sourceData = source.LockBits(new Rectangle(0, 0, source.Width, source.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-            byte[] sourcePixels = new byte[sourceData.Stride * source.Height];
+            BitmapData sourceData = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            byte[] sourcePixels = new byte[sourceData.Stride * image.Height];
             Marshal.Copy(sourceData.Scan0, sourcePixels, 0, sourcePixels.Length);
-            source.UnlockBits(sourceData);
+            image.UnlockBits(sourceData);
 
             Bitmap result = new Bitmap(newWidth, newHeight, PixelFormat.Format32bppArgb);
             BitmapData data = result.LockBits(new Rectangle(0, 0, newWidth, newHeight), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte[] pixels = new byte[data.Stride * newHeight];
-            double xFactor = (double)source.Width / newWidth;
-            double yFactor = (double)source.Height / newHeight;
+            double xFactor = (double)image.Width / newWidth;
+            double yFactor = (double)image.Height / newHeight;
             for (int y = 0; y < newHeight; y++)
             {
                 double sy = Math.Max(0, (y + 0.5) * yFactor - 0.5);
-                int y1 = Math.Min((int)sy, source.Height - 1);
-                int y2 = Math.Min(y1 + 1, source.Height - 1);
+                int y1 = Math.Min((int)sy, image.Height - 1);
+                int y2 = Math.Min(y1 + 1, image.Height - 1);
                 double dy = Math.Min(sy - y1, 1);
                 for (int x = 0; x < newWidth; x++)
                 {
                     double sx = Math.Max(0, (x + 0.5) * xFactor - 0.5);
-                    int x1 = Math.Min((int)sx, source.Width - 1);
-                    int x2 = Math.Min(x1 + 1, source.Width - 1);
+                    int x1 = Math.Min((int)sx, image.Width - 1);
+                    int x2 = Math.Min(x1 + 1, image.Width - 1);
                     double dx = Math.Min(sx - x1, 1);
                     for (int channel = 0; channel < 4; channel++)
                     {
@@ -270,7 +269,6 @@ namespace AForge.Imaging.Filters
             }
             Marshal.Copy(pixels, 0, data.Scan0, pixels.Length);
             result.UnlockBits(data);
-            source.Dispose();
             return result;
         }
     }
