@@ -13,12 +13,11 @@ namespace DormeMex
             // temperature outside the table's rows throws.
             int index = (temperature - 1000) / 100;
             Bitmap bitmap = new Bitmap(sourceImage);
-            var b = Constants.ColorsValues[index, 0];
             // Each gain is 255 over a table entry, so an entry of 204 gives 1.25 and brightens
             // that channel by 25%.
-            var gG = 255f / Constants.ColorsValues[index, 1];
-            var gP = 255f / Constants.ColorsValues[index, 2];
-            var gR = 255f / Constants.ColorsValues[index, 3];
+            var redGain = 255f / Constants.ColorsValues[index, 1];
+            var greenGain = 255f / Constants.ColorsValues[index, 2];
+            var blueGain = 255f / Constants.ColorsValues[index, 3];
             int bppModifier = 4; // cant use 3 !this is format depended and AFAIK vary from 3 to 4 
 
             Rectangle rect = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
@@ -37,15 +36,15 @@ namespace DormeMex
             for (int i = 0; i < pixelValues.Length; i += bppModifier)
             {
                 int j = 0;
-                int calc = (int)(gR * pixelValues[i + j]);
+                int calc = (int)(blueGain * pixelValues[i + j]);
                 keepValuesInRange(ref calc);
                 pixelValues[i + j] = (byte)calc;
                 j++;
-                calc = (int)(gP * pixelValues[i + j]);
+                calc = (int)(greenGain * pixelValues[i + j]);
                 keepValuesInRange(ref calc);
                 pixelValues[i + j] = (byte)calc; // Green
                 j++;
-                calc = (int)(gG * pixelValues[i + j]);
+                calc = (int)(redGain * pixelValues[i + j]);
                 keepValuesInRange(ref calc);
                 pixelValues[i + j] = (byte)calc;
             }
@@ -87,7 +86,7 @@ namespace DormeMex
             return bitmap;
         }
 
-        public System.Drawing.Bitmap CropImage(Bitmap sourceImage, Rectangle cropRectangle)
+        public Bitmap CropImage(Bitmap sourceImage, Rectangle cropRectangle)
         {
             return new Crop(cropRectangle).Apply(sourceImage);
         }
