@@ -80,7 +80,7 @@ namespace DormeMex.Sirv
         /// <returns>Tuple of name (first and last name), email and s3 secret</returns>
         public Tuple<string, string, string> GetAccountData()
         {
-            var result = string.Empty;
+            var name = string.Empty;
 
             // The client is shared by every call, so headers are reset here before this request
             // sets its own bearer token.
@@ -103,9 +103,9 @@ namespace DormeMex.Sirv
 
                 var user = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
 
-                result = string.Format("{0} {1}", user.firstName, user.lastName);
+                name = string.Format("{0} {1}", user.firstName, user.lastName);
 
-                return new Tuple<string, string, string>(result, user.email.ToString(), user.s3Secret.ToString());
+                return new Tuple<string, string, string>(name, user.email.ToString(), user.s3Secret.ToString());
             }
 
             // Returns null when either request does not succeed, so callers must check before
@@ -146,11 +146,9 @@ namespace DormeMex.Sirv
             HttpResponseMessage response = httpClient.GetAsync(Properties.Settings.Default.SirvApiUrl + "/account").Result;
             if (response.IsSuccessStatusCode)
             {
-                var response2 = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
+                var account = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
 
-                string accountAlias = response2.alias.ToString();
-
-                return accountAlias;
+                return account.alias.ToString();
             }
             return null;
         }

@@ -59,9 +59,9 @@ namespace DormeMex.Sirv
         /// </summary>
         public bool CheckFileExists(string bucketName, string fileName)
         {
-            var bucket = new S3FileInfo(client, bucketName, fileName);
+            var file = new S3FileInfo(client, bucketName, fileName);
 
-            return bucket.Exists;
+            return file.Exists;
         }
 
         /// <summary>
@@ -69,9 +69,9 @@ namespace DormeMex.Sirv
         /// </summary>
         public bool CheckFolderExists(string bucketName, string folderName)
         {
-            var bucket = new S3DirectoryInfo(client, bucketName, folderName);
+            var folder = new S3DirectoryInfo(client, bucketName, folderName);
 
-            return bucket.Exists;
+            return folder.Exists;
         }
 
         /// <summary>
@@ -79,17 +79,17 @@ namespace DormeMex.Sirv
         /// </summary>
         public void DeleteObject(string bucketName, string folderName)
         {
-            var bucket = new S3DirectoryInfo(client, bucketName, folderName);
+            var folder = new S3DirectoryInfo(client, bucketName, folderName);
 
             // Files are removed one by one before the folder, because the folder delete below is
             // not recursive.
-            foreach (var file in bucket.GetFiles("*"))
+            foreach (var file in folder.GetFiles("*"))
             {
                 file.Delete();
             }
             // Passing false asks for a non-recursive delete, so only the now-emptied folder is
             // removed.
-            bucket.Delete(false);
+            folder.Delete(false);
         }
 
         public void Dispose()
