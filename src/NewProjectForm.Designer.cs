@@ -178,7 +178,7 @@ namespace DormeMex
 			this.closePictureBox.TabIndex = 15;
 			this.closePictureBox.TabStop = false;
 			this.closePictureBox.Visible = false;
-			this.closePictureBox.Click += new System.EventHandler(this.pictureBox1_Click);
+			this.closePictureBox.Click += new System.EventHandler(this.closePictureBox_Click);
 			// 
 			// recentProjectsLabel
 			// 

@@ -21,18 +21,18 @@ namespace DormeMex
 		{
 			InitializeComponent();
 			// New projects default to a folder inside the user's Personal (Documents) folder.
-			string yourPicsFolder = string.Format("{0}\\{1}", Environment.GetFolderPath(Environment.SpecialFolder.Personal), Constants.DefaultProjectFolderName);
-			folderBrowserDialog1.SelectedPath = yourPicsFolder;
-			openFileDialog1.InitialDirectory = yourPicsFolder;
+			string projectsFolder = string.Format("{0}\\{1}", Environment.GetFolderPath(Environment.SpecialFolder.Personal), Constants.DefaultProjectFolderName);
+			folderBrowserDialog1.SelectedPath = projectsFolder;
+			openFileDialog1.InitialDirectory = projectsFolder;
 			openFileDialog1.Filter = string.Format("Project files |*.{0}", Constants.ProjectExtension);
-			LocationTextBox.Text = yourPicsFolder;
+			LocationTextBox.Text = projectsFolder;
 			int i = 1;
 			while (true)
 			{
 				// Picks the first free default name, starting at 1. The project file is checked at
 				// <folder>\<Default><i>\<Default><i>.<ext>, so if Default1 exists and Default2
 				// does not, the box gets Default2.
-				if (!File.Exists(string.Format("{0}\\{1}{3}\\{1}{3}.{2}", yourPicsFolder, Constants.DefaultNewProjectName, Constants.ProjectExtension, i.ToString())))
+				if (!File.Exists(string.Format("{0}\\{1}{3}\\{1}{3}.{2}", projectsFolder, Constants.DefaultNewProjectName, Constants.ProjectExtension, i.ToString())))
 				{
 					this.ProjectNameTextBox.Text = string.Format("{0}{1}", Constants.DefaultNewProjectName, i.ToString());
 					break;
@@ -40,17 +40,17 @@ namespace DormeMex
 				i++;
 			}
 
-			var lastOpenedProject = Properties.Settings.Default.LastOpenedProjects;
+			var lastOpenedProjects = Properties.Settings.Default.LastOpenedProjects;
 
-			if (lastOpenedProject != null && lastOpenedProject.Count > 0)
+			if (lastOpenedProjects != null && lastOpenedProjects.Count > 0)
 			{
 				this.recentProjectsLabel.Visible = true;
 				// Only the first RecentProjectsLimit entries are shown, in stored order.
-				for (int a = 0; a < lastOpenedProject.Count && a < Constants.RecentProjectsLimit; a++)
+				for (int a = 0; a < lastOpenedProjects.Count && a < Constants.RecentProjectsLimit; a++)
 				{
 					// Each entry must hold "name|path". An entry without '|' throws on the next
 					// lines.
-					var arguments = lastOpenedProject[a].Split('|');
+					var arguments = lastOpenedProjects[a].Split('|');
 					var projectName = arguments[0];
 					var projectPath = arguments[1];
 
@@ -139,7 +139,7 @@ namespace DormeMex
 			this.createProjectPanel.Visible = this.createProjectRadioButton.Checked;
 		}
 
-		private void pictureBox1_Click(object sender, EventArgs e)
+		private void closePictureBox_Click(object sender, EventArgs e)
 		{
 			this.PerformClosing();
 		}
