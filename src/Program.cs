@@ -29,12 +29,12 @@ namespace DormeMex
 			Thread.CurrentThread.Suspend();
 		}
 
-		static void ShowExceptionDetails(System.Exception Ex)
+		static void ShowExceptionDetails(Exception ex)
 		{
 			// The caption shows the method that threw.
 			MessageBox.Show(
-				Ex.Message,
-				Ex.TargetSite.ToString(),
+				ex.Message,
+				ex.TargetSite.ToString(),
 				MessageBoxButtons.OK,
 				MessageBoxIcon.Error);
 		}
