@@ -44,12 +44,11 @@ namespace DormeMex
 			finally
 			{
 				oldImage.Dispose();
-				oldImage = null;
 			}
 		}
 
 		/// <summary>
-		/// Invoke a method in ImageOperation class.
+		/// Invoke a method in ImageOperations class.
 		/// </summary>
 		/// <param name="image"></param>
 		/// <param name="methodName"></param>
